@@ -1,0 +1,142 @@
+using System;
+using System.Windows;
+using System.Windows.Controls;
+
+using LannoTro.DOTSRegistry;
+using LannoTro.Utilities;
+using LannoTro.Data;
+
+namespace LannoTro
+{
+    /// <summary>
+    /// Interaction logic for DOTSLicenseReport.xaml
+    /// </summary>
+    public partial class DOTSLicenseReport : Window
+    {
+        
+        
+
+        public LicenseKey LicenseKey { get; set; }
+        public ReportModel ReportModel { get; set; }
+        private bool Initializing { get; set; }
+        private bool Updating { get; set; }
+
+        delegate object GetDOTSTransactionDetailsByDateRange(string licensekey, string licenseemail, string startdate, string enddate);
+
+        private void closeButton_Click(object sender, RoutedEventArgs e)
+        {
+            this.Close();
+        }
+
+        /// <summary>
+        /// The labels are refilled every time the window gets focus, so they follow any change to
+        /// LicenseKey.
+        /// </summary>
+        private void Window_Activated(object sender, EventArgs e)
+        {
+            licenseKeyText.Text = LicenseKey.DisplayKey;
+            licenseTypeText.Text = LicenseKey.KeyType;
+            emailAddressText.Text = LicenseKey.Email;
+        }
+
+        /// <summary>
+        /// Returns the largest daily TransactionCount, but never less than 10, and shows the sum as
+        /// a side effect. For example, counts 3, 25 and 4 return 25 and show "32 transactions".
+        /// int.Parse throws on a count that is not a plain integer.
+        /// </summary>
+        private int getMaxValue(ReportModel reportModel)
+        {
+            int _max = 10;
+            int total = 0;
+
+            foreach(object item in reportModel.UsageList)
+            {
+                int records = int.Parse(SOUtility.getPropertyString(item, "TransactionCount"));                
+                _max = (records > _max ? records : _max);
+
+                total += records;
+            }
+
+            //set the total
+            totalTransaction.Text = total.ToString() + " transactions";
+
+            return _max;
+        }
+
+        /// <summary>
+        /// For a range over 7 days, the X axis runs from start-2 to end+1 with automatic ticks.
+        /// Shorter ranges are padded by |7-diff|+2 days on each side with daily ticks. For example,
+        /// diff 3 gives 6 days of padding.
+        /// </summary>
+        private void adjustScale(int maximum)
+        {
+            // The picker texts are parsed with the current culture, which matches how
+            // ToShortDateString writes them back.
+            DateTime sdate = DateTime.Parse(startDate.Text);
+            DateTime edate = DateTime.Parse(endDate.Text);
+            int diff = edate.Subtract(sdate).Days;
+
+            int exceeded = (Math.Abs(7 - diff) + 2);
+
+            dateTimeAxis.Minimum = (diff > 7 ? sdate.AddDays(-(2)) : sdate.AddDays(-(exceeded)));
+            dateTimeAxis.Maximum = (diff > 7 ? edate.AddDays(1) : edate.AddDays(exceeded));
+            dateTimeAxis.IntervalType = (diff > 7 ? System.Windows.Controls.DataVisualization.Charting.DateTimeIntervalType.Auto : System.Windows.Controls.DataVisualization.Charting.DateTimeIntervalType.Days);
+
+            // The Y interval uses integer division and the top gets 10% headroom. For example, a
+            // maximum of 47 gives an interval of 9 and a top of 51.7.
+            linearAxis.Interval = (maximum > 5 ? maximum / 5 : 1);
+            linearAxis.Maximum = (maximum * 1.1);
+        }
+
+        private void startDate_SelectedDateChanged(object sender, SelectionChangedEventArgs e)
+        {
+            // Updating is set while one handler rewrites the other picker, so that handler does
+            // not bounce the change back.
+            if (this.Initializing || this.Updating)
+            {
+                return;
+            }
+
+            DateTime newdate = (DateTime)e.AddedItems[0];
+            DateTime endate = DateTime.Parse(endDate.Text);
+            
+            // Keeps start strictly before end: a start on or after the end pushes the end to the
+            // next day.
+            if (newdate >= endate)
+            {
+                this.Updating = true;
+                endDate.Text = newdate.AddDays(1).ToShortDateString();
+                this.Updating = false;
+            }
+        }
+
+        private void endDate_SelectedDateChanged(object sender, SelectionChangedEventArgs e)
+        {
+            if (this.Initializing || this.Updating)
+            {
+                return;
+            }
+
+            DateTime newdate = (DateTime)e.AddedItems[0];
+            DateTime startdate = DateTime.Parse(startDate.Text);
+
+            // Mirror rule: an end on or before the start pulls the start back to the previous day.
+            if (startdate >= newdate)
+            {
+                this.Updating = true;
+                startDate.Text = newdate.AddDays(-1).ToShortDateString();
+                this.Updating = false;
+            }
+        }
+
+        private void printButton_Click(object sender, RoutedEventArgs e)
+        {
+            //test printing the grid
+            PrintDialog printDialog = new PrintDialog();
+            if (printDialog.ShowDialog() == true)
+            {
+                printDialog.PrintVisual(this.reportsUsage, "Test Print Job");
+            }
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace LannoTro.SOUsageTrial {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.zalvolix.com/", ConfigurationName="SOUsageTrial.DOTSUsageReportsSoap")]
+    public interface DOTSUsageReportsSoap {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.zalvolix.com/GetDOTSTransactionDetailsByDateRange", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        LannoTro.SOUsageTrial.ReportTransactionDetailUsage GetDOTSTransactionDetailsByDateRange(string LicenseKey, string Email, string BeginDate, string EndDate);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.zalvolix.com/GetDOTSTransactionsByDay", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        LannoTro.SOUsageTrial.ReportInfoRange GetDOTSTransactionsByDay(string LicenseKey, string Email, string Date);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.zalvolix.com/GetDOTSTransactionsByDateRange", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        LannoTro.SOUsageTrial.ReportInfoRange GetDOTSTransactionsByDateRange(string LicenseKey, string Email, string BeginDate, string EndDate);
+    }
+}
