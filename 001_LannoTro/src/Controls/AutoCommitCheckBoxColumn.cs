@@ -1,6 +1,8 @@
 using System.Windows;
 using System.Windows.Controls;
 using Microsoft.Windows.Controls;
+using DataGridCheckBoxColumn = Microsoft.Windows.Controls.DataGridCheckBoxColumn;
+using DataGridCell = Microsoft.Windows.Controls.DataGridCell;
 
 namespace LannoTro.Controls
 {

@@ -2,6 +2,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
 using Microsoft.Windows.Controls;
+using DataGridCell = Microsoft.Windows.Controls.DataGridCell;
 using LannoTro.Utilities;
 
 namespace LannoTro.Controls
