@@ -667,27 +667,27 @@ namespace LannoTro.SONV2 {
                 base(binding, remoteAddress) {
         }
         
-        public LannoTro.SONV2.NameInfoResponse ValidateName_GETXML(string Name, string LicenseKey) {
+        public LannoTro.SONV2Trial.NameInfoResponse ValidateName_GETXML(string Name, string LicenseKey) {
             return base.Channel.ValidateName_GETXML(Name, LicenseKey);
         }
         
-        public LannoTro.SONV2.NameInfoResponse ValidateName_QUERYGETXML(string Name, string LicenseKey) {
+        public LannoTro.SONV2Trial.NameInfoResponse ValidateName_QUERYGETXML(string Name, string LicenseKey) {
             return base.Channel.ValidateName_QUERYGETXML(Name, LicenseKey);
         }
         
-        public LannoTro.SONV2.NameInfoResponse ValidateName_GETJSON(string Name, string LicenseKey) {
+        public LannoTro.SONV2Trial.NameInfoResponse ValidateName_GETJSON(string Name, string LicenseKey) {
             return base.Channel.ValidateName_GETJSON(Name, LicenseKey);
         }
         
-        public LannoTro.SONV2.NameInfoResponse ValidateName_POST(string Name, string LicenseKey) {
+        public LannoTro.SONV2Trial.NameInfoResponse ValidateName_POST(string Name, string LicenseKey) {
             return base.Channel.ValidateName_POST(Name, LicenseKey);
         }
         
-        public LannoTro.SONV2.NameInfoResponse ValidateName_PUT(string Name, string LicenseKey) {
+        public LannoTro.SONV2Trial.NameInfoResponse ValidateName_PUT(string Name, string LicenseKey) {
             return base.Channel.ValidateName_PUT(Name, LicenseKey);
         }
         
-        public LannoTro.SONV2.NameInfoResponse ValidateName(string Name, string LicenseKey) {
+        public LannoTro.SONV2Trial.NameInfoResponse ValidateName(string Name, string LicenseKey) {
             return base.Channel.ValidateName(Name, LicenseKey);
         }
         
