@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Runtime.Serialization;
+using AV3Error = LannoTro.DalnoVelTrial.AV3Error;
 
 namespace LannoTro.DalnoVel {
     [Serializable]

@@ -1,4 +1,9 @@
 namespace LannoTro.DalnoVel {
+    using DPVAddressResponse = LannoTro.DalnoVelTrial.DPVAddressResponse;
+    using SuiteLinkResponse = LannoTro.DalnoVelTrial.SuiteLinkResponse;
+    using RDIAddressResponse = LannoTro.DalnoVelTrial.RDIAddressResponse;
+    using PossibleMatchesResponse = LannoTro.DalnoVelTrial.PossibleMatchesResponse;
+    using CityStateZipResponse = LannoTro.DalnoVelTrial.CityStateZipResponse;
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public class AddressValidation3Client : System.ServiceModel.ClientBase<IAddressValidation3>, IAddressValidation3 {

@@ -1,0 +1,8 @@
+namespace LannoTro.SOAddrDetect {
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ADError", Namespace="http://www.serviceobjects.com")]
+    public class ADError : object {
+    }
+}
