@@ -50,6 +50,11 @@ namespace LannoTro.SOGeoCodeUS {
 }
 
 namespace LannoTro.SOGeoCodeUSTrial {
+    using Location_V4 = LannoTro.SOGeoCodeUS.Location_V4;
+    using ZipCodeInfo = LannoTro.SOGeoCodeUS.ZipCodeInfo;
+    using ReverseAddress = LannoTro.SOGeoCodeUS.ReverseAddress;
+    using DistanceToWaterInfo = LannoTro.SOGeoCodeUS.DistanceToWaterInfo;
+    using DistanceBetweenInfo = LannoTro.SOGeoCodeUS.DistanceBetweenInfo;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -158,6 +163,7 @@ namespace LannoTro.SOGeoPhonePlus2 {
 }
 
 namespace LannoTro.SOGeoPhonePlus2Trial {
+    using PhoneInfoResponse = LannoTro.SOGeoPhonePlus2.PhoneInfoResponse;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -190,6 +196,8 @@ namespace LannoTro.SOGeoPhonePlus2Trial {
 }
 
 namespace LannoTro.SOGeoPhonePlusTrial {
+    using GetPhoneInfoResult = LannoTro.SOGeoPhonePlus.GetPhoneInfoResult;
+    using GetPhoneInfoResult_V2 = LannoTro.SOGeoPhonePlus.GetPhoneInfoResult_V2;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -207,6 +215,8 @@ namespace LannoTro.SOGeoPhonePlusTrial {
 }
 
 namespace LannoTro.SOGeoPhoneTrial {
+    using PhoneInfo = LannoTro.SOGeoPhone.PhoneInfo;
+    using PhoneInfo_V2 = LannoTro.SOGeoPhone.PhoneInfo_V2;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -265,6 +275,11 @@ namespace LannoTro.SOIPAddress {
 }
 
 namespace LannoTro.SOIPAddressTrial {
+    using Location = LannoTro.SOIPAddress.Location;
+    using CountryLocation = LannoTro.SOIPAddress.CountryLocation;
+    using IP = LannoTro.SOIPAddress.IP;
+    using IPInfo = LannoTro.SOIPAddress.IPInfo;
+    using IP4 = LannoTro.SOIPAddress.IP4;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
