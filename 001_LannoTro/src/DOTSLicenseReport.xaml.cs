@@ -5,6 +5,7 @@ using System.Windows.Controls;
 using LannoTro.DOTSRegistry;
 using LannoTro.Utilities;
 using LannoTro.Data;
+using LannoTro.Properties;
 
 namespace LannoTro
 {
@@ -22,6 +23,62 @@ namespace LannoTro
         private bool Updating { get; set; }
 
         delegate object GetDOTSTransactionDetailsByDateRange(string licensekey, string licenseemail, string startdate, string enddate);
+
+        /// <summary>
+        /// The pickers start on the last seven days; the list shows the last query kept in the
+        /// report model.
+        /// </summary>
+        public DOTSLicenseReport(LicenseKey licenseKey, ReportModel reportModel)
+        {
+            InitializeComponent();
+
+            LicenseKey = licenseKey;
+            ReportModel = reportModel;
+
+            this.Initializing = true;
+            startDate.Text = DateTime.Today.AddDays(-7).ToShortDateString();
+            endDate.Text = DateTime.Today.ToShortDateString();
+            this.Initializing = false;
+
+            reportsUsage.ItemsSource = ReportModel.UsageList;
+        }
+
+        /// <summary>
+        /// Asks the usage service for the daily transactions of the picked range. The endpoint is
+        /// a WCF endpoint configuration name: trial or paid, with "SSL" appended when UseSSL is
+        /// set, e.g. "DOTSUsageReportsTrialSSL". An error reply or an exception is shown to the
+        /// user and leaves the list as it was.
+        /// </summary>
+        private void queryButton_Click(object sender, RoutedEventArgs e)
+        {
+            string endPoint = LicenseKey.IsTrial ? "DOTSUsageReportsTrial" : "DOTSUsageReports";
+            if (Settings.Default.UseSSL)
+            {
+                endPoint += "SSL";
+            }
+
+            try
+            {
+                GetDOTSTransactionDetailsByDateRange getDetails = new SOUsage.DOTSUsageReportsSoapClient(endPoint).GetDOTSTransactionDetailsByDateRange;
+                object response = getDetails(LicenseKey.Key, LicenseKey.Email, startDate.Text, endDate.Text);
+
+                object error = SOUtility.getProperty(response, "Error");
+                if (error != null)
+                {
+                    MessageBox.Show(this, SOUtility.getPropertyString(error, "Desc"), this.Title, MessageBoxButton.OK, MessageBoxImage.Error);
+                    return;
+                }
+
+                ReportModel.UsageList = (SOUtility.getProperty(response, "DailyUsage") as object[]) ?? new object[0];
+                reportsUsage.ItemsSource = ReportModel.UsageList;
+
+                adjustScale(getMaxValue(ReportModel));
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(this, ex.Message, this.Title, MessageBoxButton.OK, MessageBoxImage.Error);
+            }
+        }
 
         private void closeButton_Click(object sender, RoutedEventArgs e)
         {
