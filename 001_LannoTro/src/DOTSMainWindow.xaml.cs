@@ -49,6 +49,13 @@ namespace LannoTro
             validating.Release();
         }
 
+        private void webServiceTrialMenuItem_Click(object sender, RoutedEventArgs e)
+        {
+            DataTumbler.Views.WebServiceTrialWindow trialWindow = new DataTumbler.Views.WebServiceTrialWindow();
+            trialWindow.Owner = this;
+            trialWindow.Show();
+        }
+
         private void Window_Closing(object sender, CancelEventArgs e)
         {
             foreach (ITabItem tab in tabs)
