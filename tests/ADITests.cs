@@ -5,7 +5,8 @@ using Xunit;
 namespace LannoTro.Tests
 {
     /// <summary>
-    /// The Address Detective International tab's row, given replies as the tab's worker hands them on.
+    /// The Address Detective International tab's row, given replies as the tab's worker hands them
+    /// on.
     /// </summary>
     public class ADITests
     {
