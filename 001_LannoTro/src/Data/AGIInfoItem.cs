@@ -1,40 +1,21 @@
 using System;
-using System.ComponentModel;
 using LannoTro.SOAGI3;
 
 namespace LannoTro.Data
 {
     /// <summary>
     /// One row of the Address Geocode International sheet: the inputs sent to PlaceSearch and the
-    /// best place of its reply (the first one). The grid generates a column for each public
-    /// property; Show Details shows every place found.
+    /// best place of its reply, the first one; Show Details shows every place found.
     /// </summary>
-    public class AGIInfoItem : IEmpty, INotifyPropertyChanged
+    public class AGIInfoItem : DOTSInfoItem
     {
-        private int index;
-        private string status = String.Empty;
-        private PlaceSearchResponse results;
+        private static readonly string[] outputs = { "PrecisionLevel", "Type", "Latitude", "Longitude", "Address", "Locality",
+            "AdministrativeArea", "PostalCode", "Country" };
 
-        public AGIInfoItem(int index)
+        private Location best = new Location();
+
+        public AGIInfoItem(int index) : base(index)
         {
-            this.index = index;
-        }
-
-        public event PropertyChangedEventHandler PropertyChanged;
-
-        protected void OnPropertyChanged(string propertyName)
-        {
-            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
-        }
-
-        public int Index
-        {
-            get { return index; }
-            set
-            {
-                index = value;
-                OnPropertyChanged("Index");
-            }
         }
 
         public string ISingleLine { get; set; }
@@ -52,33 +33,17 @@ namespace LannoTro.Data
         public string ISearchType { get; set; }
         public string IExtras { get; set; }
 
-        public string Status
-        {
-            get { return status; }
-        }
+        public string PrecisionLevel { get { return best.PrecisionLevel; } }
+        public string Type { get { return best.Type; } }
+        public string Latitude { get { return best.Latitude; } }
+        public string Longitude { get { return best.Longitude; } }
+        public string Address { get { return best.Address; } }
+        public string Locality { get { return best.Locality; } }
+        public string AdministrativeArea { get { return best.AdministrativeArea; } }
+        public string PostalCode { get { return best.PostalCode; } }
+        public string Country { get { return best.Country; } }
 
-        public string PrecisionLevel { get { return Best.PrecisionLevel; } }
-        public string Type { get { return Best.Type; } }
-        public string Latitude { get { return Best.Latitude; } }
-        public string Longitude { get { return Best.Longitude; } }
-        public string Address { get { return Best.Address; } }
-        public string Locality { get { return Best.Locality; } }
-        public string AdministrativeArea { get { return Best.AdministrativeArea; } }
-        public string PostalCode { get { return Best.PostalCode; } }
-        public string Country { get { return Best.Country; } }
-
-        /// <summary>
-        /// The first place of the reply, or an empty one when there is none.
-        /// </summary>
-        private Location Best
-        {
-            get
-            {
-                return ((results != null) && (results.Locations != null) && (results.Locations.Length > 0)) ? results.Locations[0] : new Location();
-            }
-        }
-
-        bool IEmpty.IsEmpty
+        public override bool IsEmpty
         {
             get
             {
@@ -90,58 +55,30 @@ namespace LannoTro.Data
             }
         }
 
-        bool IEmpty.IsProcessed
-        {
-            get { return results != null; }
-        }
-
         /// <summary>
-        /// Takes the PlaceSearch reply (set on a pool thread). An Error in the reply becomes the
-        /// Status, in the text IsLicenseErrorGSI reads; otherwise the Status counts the places.
+        /// An Error in the reply becomes the Status: its Type and Desc after ErrorPrefix, so that
+        /// IsLicenseErrorGSI reads an authorization Type. Otherwise the Status counts the places
+        /// found and the first one fills the outputs.
         /// </summary>
-        public object Results
+        protected override void OnResults(object reply)
         {
-            get { return results; }
-            set
+            PlaceSearchResponse response = reply as PlaceSearchResponse;
+            best = new Location();
+            if (response != null && response.Error != null)
             {
-                results = value as PlaceSearchResponse;
-                if (results == null)
-                {
-                    status = String.Empty;
-                }
-                else if (results.Error != null)
-                {
-                    status = "Error: " + results.Error.Desc;
-                }
-                else
-                {
-                    status = ((results.Locations != null) ? results.Locations.Length : 0) + " found";
-                }
-                notifyResults();
+                Status = ErrorPrefix + response.Error.Type + ": " + response.Error.Desc;
             }
-        }
+            else if (response != null)
+            {
+                int found = (response.Locations != null) ? response.Locations.Length : 0;
+                if (found > 0)
+                {
+                    best = response.Locations[0];
+                }
+                Status = found + " found";
+            }
 
-        public void clearStatus()
-        {
-            Results = null;
-        }
-
-        public void Processing()
-        {
-            status = "Processing...";
-            OnPropertyChanged("Status");
-        }
-
-        public void UnexpectedError(string message)
-        {
-            status = "Error: " + message;
-            OnPropertyChanged("Status");
-        }
-
-        private void notifyResults()
-        {
-            foreach (string name in new[] { "Status", "PrecisionLevel", "Type", "Latitude", "Longitude", "Address", "Locality",
-                "AdministrativeArea", "PostalCode", "Country" })
+            foreach (string name in outputs)
             {
                 OnPropertyChanged(name);
             }

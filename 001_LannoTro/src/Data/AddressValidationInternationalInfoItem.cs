@@ -1,39 +1,21 @@
 using System;
-using System.ComponentModel;
 using LannoTro.SOAVI;
 
 namespace LannoTro.Data
 {
     /// <summary>
     /// One row of the Address Validation International sheet: the inputs sent to GetAddressInfo
-    /// and the fields of its reply. The grid generates a column for each public property.
+    /// and the fields of its reply (trial and primary clients return the same SOAVI reply).
     /// </summary>
-    public class AddressValidationInternationalInfoItem : IEmpty, INotifyPropertyChanged
+    public class AddressValidationInternationalInfoItem : DOTSInfoItem
     {
-        private int index;
-        private string status = String.Empty;
-        private AddressInfoResponse results;
+        private static readonly string[] outputs = { "Address1", "Address2", "Address3", "Address4", "Address5", "Locality",
+            "AdministrativeArea", "PostalCode", "Country", "Latitude", "Longitude" };
 
-        public AddressValidationInternationalInfoItem(int index)
+        private AddressInfo info = new AddressInfo();
+
+        public AddressValidationInternationalInfoItem(int index) : base(index)
         {
-            this.index = index;
-        }
-
-        public event PropertyChangedEventHandler PropertyChanged;
-
-        protected void OnPropertyChanged(string propertyName)
-        {
-            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
-        }
-
-        public int Index
-        {
-            get { return index; }
-            set
-            {
-                index = value;
-                OnPropertyChanged("Index");
-            }
         }
 
         public string IAddress1 { get; set; }
@@ -47,32 +29,19 @@ namespace LannoTro.Data
         public string ICountry { get; set; }
         public string IOutputLanguage { get; set; }
 
-        public string Status
-        {
-            get { return status; }
-        }
+        public string Address1 { get { return info.Address1; } }
+        public string Address2 { get { return info.Address2; } }
+        public string Address3 { get { return info.Address3; } }
+        public string Address4 { get { return info.Address4; } }
+        public string Address5 { get { return info.Address5; } }
+        public string Locality { get { return info.Locality; } }
+        public string AdministrativeArea { get { return info.AdministrativeArea; } }
+        public string PostalCode { get { return info.PostalCode; } }
+        public string Country { get { return info.Country; } }
+        public string Latitude { get { return info.Latitude; } }
+        public string Longitude { get { return info.Longitude; } }
 
-        public string Address1 { get { return Info.Address1; } }
-        public string Address2 { get { return Info.Address2; } }
-        public string Address3 { get { return Info.Address3; } }
-        public string Address4 { get { return Info.Address4; } }
-        public string Address5 { get { return Info.Address5; } }
-        public string Locality { get { return Info.Locality; } }
-        public string AdministrativeArea { get { return Info.AdministrativeArea; } }
-        public string PostalCode { get { return Info.PostalCode; } }
-        public string Country { get { return Info.Country; } }
-        public string Latitude { get { return Info.Latitude; } }
-        public string Longitude { get { return Info.Longitude; } }
-
-        /// <summary>
-        /// The reply's address, or an empty one before a reply or after an error.
-        /// </summary>
-        private AddressInfo Info
-        {
-            get { return ((results != null) && (results.AddressInfo != null)) ? results.AddressInfo : new AddressInfo(); }
-        }
-
-        bool IEmpty.IsEmpty
+        public override bool IsEmpty
         {
             get
             {
@@ -83,58 +52,25 @@ namespace LannoTro.Data
             }
         }
 
-        bool IEmpty.IsProcessed
-        {
-            get { return results != null; }
-        }
-
         /// <summary>
-        /// Takes the GetAddressInfo reply (set on a pool thread). An Error in the reply becomes
-        /// the Status, in the text IsLicenseError reads; otherwise the Status is the address's.
+        /// An Error in the reply becomes the Status (after ErrorPrefix, so that IsLicenseError
+        /// reads it); otherwise the address fills the outputs and its own Status is the row's.
         /// </summary>
-        public object Results
+        protected override void OnResults(object reply)
         {
-            get { return results; }
-            set
+            AddressInfoResponse response = reply as AddressInfoResponse;
+            info = new AddressInfo();
+            if (response != null && response.Error != null)
             {
-                results = value as AddressInfoResponse;
-                if (results == null)
-                {
-                    status = String.Empty;
-                }
-                else if (results.Error != null)
-                {
-                    status = "Error: " + results.Error.Desc;
-                }
-                else
-                {
-                    status = Info.Status;
-                }
-                notifyResults();
+                Status = ErrorPrefix + response.Error.Desc;
             }
-        }
+            else if (response != null && response.AddressInfo != null)
+            {
+                info = response.AddressInfo;
+                Status = info.Status;
+            }
 
-        public void clearStatus()
-        {
-            Results = null;
-        }
-
-        public void Processing()
-        {
-            status = "Processing...";
-            OnPropertyChanged("Status");
-        }
-
-        public void UnexpectedError(string message)
-        {
-            status = "Error: " + message;
-            OnPropertyChanged("Status");
-        }
-
-        private void notifyResults()
-        {
-            foreach (string name in new[] { "Status", "Address1", "Address2", "Address3", "Address4", "Address5", "Locality",
-                "AdministrativeArea", "PostalCode", "Country", "Latitude", "Longitude" })
+            foreach (string name in outputs)
             {
                 OnPropertyChanged(name);
             }
