@@ -8,29 +8,11 @@ namespace LannoTro.SOAVI {
     [System.SerializableAttribute()]
     public partial class AddressInfoResponse : object {
         
-        private LannoTro.SOAVI.AddressInfo AddressInfoField;
-        
-        private LannoTro.SOAVI.Error ErrorField;
-        
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public LannoTro.SOAVI.AddressInfo AddressInfo {
-            get {
-                return this.AddressInfoField;
-            }
-            set {
-                this.AddressInfoField = value;
-            }
-        }
+        public LannoTro.SOAVI.AddressInfo AddressInfo { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
-        public LannoTro.SOAVI.Error Error {
-            get {
-                return this.ErrorField;
-            }
-            set {
-                this.ErrorField = value;
-            }
-        }
+        public LannoTro.SOAVI.Error Error { get; set; }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
