@@ -6,7 +6,7 @@ using Xunit;
 namespace LannoTro.Tests
 {
     /// <summary>
-    /// SOUtility's property readers, as the licence usage report reads a usage reply by name.
+    /// SOUtility's property readers, as the license usage report reads a usage reply by name.
     /// </summary>
     public class LicenseReportTests
     {

@@ -54,9 +54,11 @@ namespace LannoTro.Tests
             Assert.Equal(DOTSInfoItem.ErrorPrefix + "Please provide a valid license key.", item.Status);
             Assert.Null(item.FirstName);
             Assert.True(SOUtility.IsLicenseError(item.Status));
+            Assert.False(item.IsProcessed);
 
             item.Results = new NameInfoV2Response { Error = new NV2Error { Desc = "Name was not provided." } };
             Assert.False(SOUtility.IsLicenseError(item.Status));
+            Assert.True(item.IsProcessed);
         }
 
         [Fact]
@@ -152,10 +154,14 @@ namespace LannoTro.Tests
         [Fact]
         public void ImportedCellsGoToTheInputColumnsPastPadColumns()
         {
-            var line = "1,\"Public, John \"\"Q\"\"\",x";
+            // An exported sheet's columns: "#" (read-only), a pad column, Name, then an output.
+            var columns = new (string, bool)[] { (null, false), (null, true), ("Name", false), (null, false) };
             var name = typeof(NameInfoItem).GetProperty("Name");
+            Assert.Equal(new[] { null, name }, SOUtility.ImportTargets(typeof(NameInfoItem), columns, false));
 
-            var items = SOUtility.MakeItems(typeof(NameInfoItem), new[] { null, name }, new List<string[]> { SOUtility.SplitCSVLine(line), new[] { "2" } });
+            var line = "1,,\"Public, John \"\"Q\"\"\",John";
+            var targets = SOUtility.ImportTargets(typeof(NameInfoItem), columns, true);
+            var items = SOUtility.MakeItems(typeof(NameInfoItem), targets, new List<string[]> { SOUtility.SplitCSVLine(line), new[] { "2" } });
 
             Assert.Equal("Public, John \"Q\"", ((NameInfoItem)items[0]).Name);
             Assert.True(items[1].IsEmpty);

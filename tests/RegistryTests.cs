@@ -6,7 +6,7 @@ using Xunit;
 namespace LannoTro.Tests
 {
     /// <summary>
-    /// The per-service licence storage under HKCU\Software\ZalvoLix (Mono keeps HKCU in files).
+    /// The per-service license storage under HKCU\Software\ZalvoLix (Mono keeps HKCU in files).
     /// </summary>
     [Collection("Registry")]
     public class RegistryTests

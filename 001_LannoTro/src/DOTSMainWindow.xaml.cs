@@ -58,6 +58,21 @@ namespace LannoTro
 
         private void Window_Closing(object sender, CancelEventArgs e)
         {
+            // Offers to keep the tabs' autosave files; cancelling the dialog closes without copying.
+            if (tabs.Exists(tab => tab.HasAutoSaveFile()))
+            {
+                using (var dialog = new System.Windows.Forms.FolderBrowserDialog())
+                {
+                    if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                    {
+                        foreach (ITabItem tab in tabs.FindAll(tab => tab.HasAutoSaveFile()))
+                        {
+                            tab.SaveTempFileToFolder(dialog.SelectedPath);
+                        }
+                    }
+                }
+            }
+
             foreach (ITabItem tab in tabs)
             {
                 tab.Unload();

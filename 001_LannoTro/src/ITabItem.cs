@@ -10,8 +10,15 @@ namespace LannoTro
         Window Owner { get; set; }
 
         /// <summary>
-        /// Saves the licence key and stops a running validation.
+        /// Saves the license key and stops a running validation.
         /// </summary>
         void Unload();
+
+        bool HasAutoSaveFile();
+
+        /// <summary>
+        /// Copies the tab's autosave file into the folder.
+        /// </summary>
+        void SaveTempFileToFolder(string targetFolder);
     }
 }

@@ -1,6 +1,6 @@
 // Plain stand-in for the WPF Toolkit charting assembly (System.Windows.Controls.DataVisualization
 // .Toolkit), which no package registry serves here. It holds the chart and the axes that the
-// licence report names, keeps their settings and draws nothing.
+// license report names, keeps their settings and draws nothing.
 using System.Collections.ObjectModel;
 
 namespace System.Windows.Controls.DataVisualization.Charting

@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using LannoTro.Utilities;
 
 namespace LannoTro.Data
 {
@@ -37,7 +38,11 @@ namespace LannoTro.Data
             protected set { status = value; OnPropertyChanged("Status"); }
         }
 
-        public bool IsProcessed => results != null;
+        /// <summary>
+        /// A row that holds a reply, unless the reply refused the license key: Validate All takes
+        /// that row again once the key is mended.
+        /// </summary>
+        public bool IsProcessed => results != null && !SOUtility.IsLicenseErrorGSI(status);
 
         public abstract bool IsEmpty { get; }
 

@@ -1,7 +1,7 @@
 namespace LannoTro.Data
 {
     /// <summary>
-    /// The licence usage report's data, kept on the licence panel so that the last query shows
+    /// The license usage report's data, kept on the license panel so that the last query shows
     /// again when the report is reopened.
     /// </summary>
     public class ReportModel

@@ -88,7 +88,7 @@ namespace LannoTro.Tabs
             catch (Exception) { }
 
             // Created after InitializeComponent because the license panel is a XAML control.
-            this.registryKey = new DOTSRegistryAddressDetectiveInternational();
+            this.registryKey = new DOTSRegistryAddressGeocodeInternational();
             this.licenseKeyPanel.RegistryKey = this.registryKey;
 
             // Also needs the status bar from XAML, which gets the same event so it can signal a

@@ -299,8 +299,8 @@ namespace LannoTro.Utilities
         }
 
         /// <summary>
-        /// The rows of CSV lines; a first line that holds the grid's headers (as ExportCSV writes
-        /// them) and blank lines are skipped.
+        /// The rows of CSV lines; blank lines are skipped, and so is a first line that holds the
+        /// grid's headers (as ExportCSV writes them), whose cells then go to the columns under them.
         /// </summary>
         public static ObservableCollection<IEmpty> CreateContentFromList(string[] lines, DataGrid grid, ResourceDictionary resources, int method)
         {
@@ -313,20 +313,25 @@ namespace LannoTro.Utilities
                 }
             }
 
-            if (rows.Count > 0 && rows[0].SequenceEqual(headers(visibleColumns(grid))))
+            bool exported = rows.Count > 0 && rows[0].SequenceEqual(headers(visibleColumns(grid)));
+            if (exported)
             {
                 rows.RemoveAt(0);
             }
 
-            return CreateContentFromList(rows, grid, resources, method);
+            return createContent(rows, grid, exported);
+        }
+
+        public static ObservableCollection<IEmpty> CreateContentFromList(List<string[]> rows, DataGrid grid, ResourceDictionary resources, int method)
+        {
+            return createContent(rows, grid, false);
         }
 
         /// <summary>
-        /// New rows of the tab's row type, numbered from 1. The cells of a row go, in order, to the
-        /// grid's visible input columns (editable and bound to a text property) and pad columns;
-        /// a pad column swallows its cell. Null when the tab's row type is unknown.
+        /// New rows of the tab's row type, numbered from 1, whose cells go to the grid's visible
+        /// columns as ImportTargets says. Null when the tab's row type is unknown.
         /// </summary>
-        public static ObservableCollection<IEmpty> CreateContentFromList(List<string[]> rows, DataGrid grid, ResourceDictionary resources, int method)
+        private static ObservableCollection<IEmpty> createContent(List<string[]> rows, DataGrid grid, bool exported)
         {
             var itemType = (grid.DataContext as DOTSDataModel)?.ItemType;
             if (itemType == null)
@@ -334,21 +339,43 @@ namespace LannoTro.Utilities
                 return null;
             }
 
-            var targets = new List<PropertyInfo>();
+            var columns = new List<(string, bool)>();
             foreach (var column in visibleColumns(grid))
             {
-                var property = itemType.GetProperty(boundPath(column) ?? string.Empty);
-                if (column is PadLabelTextBoxColumn)
+                columns.Add((column.IsReadOnly ? null : boundPath(column), column is PadLabelTextBoxColumn));
+            }
+
+            return MakeItems(itemType, ImportTargets(itemType, columns, exported), rows);
+        }
+
+        /// <summary>
+        /// The property that takes each cell of a row, column by column; each column is given by
+        /// the path it binds when it is editable, and whether it is a pad column. An input column
+        /// (editable and bound to a text property) takes its cell; a pad column swallows its cell.
+        /// Any other column takes no cell, unless the sheet was exported (its first line held the
+        /// grid's headers): then it swallows the cell under its header.
+        /// </summary>
+        internal static List<PropertyInfo> ImportTargets(Type itemType, IEnumerable<(string EditablePath, bool IsPad)> columns, bool exported)
+        {
+            var targets = new List<PropertyInfo>();
+            foreach (var column in columns)
+            {
+                var property = itemType.GetProperty(column.EditablePath ?? string.Empty);
+                if (column.IsPad)
                 {
                     targets.Add(null);
                 }
-                else if (!column.IsReadOnly && property != null && property.CanWrite && property.PropertyType == typeof(string))
+                else if (property != null && property.CanWrite && property.PropertyType == typeof(string))
                 {
                     targets.Add(property);
                 }
+                else if (exported)
+                {
+                    targets.Add(null);
+                }
             }
 
-            return MakeItems(itemType, targets, rows);
+            return targets;
         }
 
         /// <summary>
