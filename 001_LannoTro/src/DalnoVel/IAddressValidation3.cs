@@ -1,8 +1,6 @@
 namespace LannoTro.DalnoVel {
     using DPVAddressResponse = LannoTro.DalnoVelTrial.DPVAddressResponse;
     using SuiteLinkResponse = LannoTro.DalnoVelTrial.SuiteLinkResponse;
-    using RDIAddressResponse = LannoTro.DalnoVelTrial.RDIAddressResponse;
-    using PossibleMatchesResponse = LannoTro.DalnoVelTrial.PossibleMatchesResponse;
     using CityStateZipResponse = LannoTro.DalnoVelTrial.CityStateZipResponse;
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.serviceobjects.com", ConfigurationName="DalnoVel.IAddressValidation3")]

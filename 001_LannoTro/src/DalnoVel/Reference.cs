@@ -1,6 +1,8 @@
 namespace LannoTro.DalnoVel {
     using System.Runtime.Serialization;
     using System;
+    using AV3Error = LannoTro.DalnoVelTrial.AV3Error;
+    using AddressCandidate = LannoTro.DalnoVelTrial.AddressCandidate;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]

@@ -1,4 +1,7 @@
 namespace LannoTro.SOAddrDetectTrial {
+    using FoundAddressResponse = LannoTro.SOAddrDetect.FoundAddressResponse;
+    using FixedAddressResponse = LannoTro.SOAddrDetect.FixedAddressResponse;
+    using OutlyingAddressResponse = LannoTro.SOAddrDetect.OutlyingAddressResponse;
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.serviceobjects.com", ConfigurationName="SOAddrDetectTrial.IAddressDetective")]
     public interface IAddressDetective {

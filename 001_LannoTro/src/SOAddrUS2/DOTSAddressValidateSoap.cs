@@ -1,4 +1,9 @@
 namespace LannoTro.SOAddrUS2 {
+    using FragmentAddress = LannoTro.SOAddrUS.FragmentAddress;
+    using AddressType = LannoTro.SOAddrUS.AddressType;
+    using AreaAddress = LannoTro.SOAddrUS.AreaAddress;
+    using DPVAddress = LannoTro.SOAddrUS.DPVAddress;
+    using RDIAddress = LannoTro.SOAddrUS.RDIAddress;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]

@@ -1,6 +1,9 @@
 namespace LannoTro.SOLeadInternationalTrial {
     using System.Runtime.Serialization;
     using System;
+    using PhoneContact = LannoTro.SOLead.PhoneContact;
+    using InformationComponent = LannoTro.SOLead.InformationComponent;
+    using Error = LannoTro.SOLead.Error;
     
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]

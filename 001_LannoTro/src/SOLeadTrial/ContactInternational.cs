@@ -1,6 +1,9 @@
 namespace LannoTro.SOLeadTrial {
     using System.Runtime.Serialization;
     using System;
+    using PhoneContact = LannoTro.SOLead.PhoneContact;
+    using InformationComponent = LannoTro.SOLead.InformationComponent;
+    using Error = LannoTro.SOLead.Error;
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="ContactInternational", Namespace="http://www.serviceobjects.com")]

@@ -1,6 +1,7 @@
 #pragma warning disable 1591
 
 namespace LannoTro.SOUsageTrial {
+    using ReportDailyUsage = LannoTro.SOUsage.ReportDailyUsage;
     
     
     /// <remarks/>

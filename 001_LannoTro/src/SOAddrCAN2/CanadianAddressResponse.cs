@@ -1,0 +1,8 @@
+namespace LannoTro.SOAddrCAN2 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="CanadianAddressResponse", Namespace="http://www.serviceobjects.com")]
+    public class CanadianAddressResponse : object {
+    }
+}

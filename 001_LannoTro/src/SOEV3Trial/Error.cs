@@ -1,0 +1,10 @@
+namespace LannoTro.SOEV3Trial {
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Error", Namespace="http://www.serviceobjects.com")]
+    [System.SerializableAttribute()]
+    public class Error : object {
+    }
+}
