@@ -154,8 +154,12 @@ namespace LannoTro
                 return;
             }
 
+            DateTime endate;
+            if (e.AddedItems.Count == 0 || !DateTime.TryParse(endDate.Text, out endate))
+            {
+                return;
+            }
             DateTime newdate = (DateTime)e.AddedItems[0];
-            DateTime endate = DateTime.Parse(endDate.Text);
             
             // Keeps start strictly before end: a start on or after the end pushes the end to the
             // next day.
@@ -174,8 +178,12 @@ namespace LannoTro
                 return;
             }
 
+            DateTime startdate;
+            if (e.AddedItems.Count == 0 || !DateTime.TryParse(startDate.Text, out startdate))
+            {
+                return;
+            }
             DateTime newdate = (DateTime)e.AddedItems[0];
-            DateTime startdate = DateTime.Parse(startDate.Text);
 
             // Mirror rule: an end on or before the start pulls the start back to the previous day.
             if (startdate >= newdate)
