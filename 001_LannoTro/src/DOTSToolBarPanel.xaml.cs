@@ -10,6 +10,7 @@ namespace LannoTro
     {
         public DOTSToolBarPanel()
         {
+            InitializeComponent();
         }
     }
 }
