@@ -295,6 +295,7 @@ namespace LannoTro.Tabs
 					// A dedicated thread keeps the UI thread free during the queueing and polling
 					// loops in queryAddressList.
 					Thread t = new Thread(new ParameterizedThreadStart(queryAddressList));
+					IsValidating = true;
 					t.Start(data);
 				}
 			}
