@@ -101,7 +101,7 @@ namespace LannoTro.ViewModels
             set
             {
                 this.iaddress1 = value;
-                this.OnPropertyChanged("IAddress");
+                this.OnPropertyChanged("IAddress1");
             }
         }
 
