@@ -322,6 +322,7 @@ namespace LannoTro.Tabs
                     sender = button as Button;
                     QueryParameter parameter = new QueryParameter(items, bValidateAll);
                     parameter.TimeToComplete = timeToComplete;
+                    IsValidating = true;
                     new Thread(new ParameterizedThreadStart(queryAddressList)).Start(parameter);
                 }
             }

@@ -331,6 +331,7 @@ namespace LannoTro.Tabs
                         // The whole run happens on this thread so the UI keeps responding; grid
                         // and status bar updates go through the Dispatcher.
                         Thread work = new Thread(queryAddressList);
+                        this.IsValidating = true;
                         work.Start(param);
                     }
                 }

@@ -344,6 +344,7 @@ namespace LannoTro.Tabs
                     qp.TimeToComplete = seconds;
 
                     Thread myAddrListQuery = new Thread(queryAddressList);
+                    IsValidating = true;
                     myAddrListQuery.Start(qp);
                 }
             }

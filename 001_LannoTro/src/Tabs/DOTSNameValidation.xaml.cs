@@ -293,6 +293,7 @@ namespace LannoTro.Tabs
           parameter.TimeToComplete = count;
           // The run is driven from a dedicated thread because it blocks in the pacing and
           // busy-wait loops, which would freeze the UI.
+          IsValidating = true;
           new Thread(queryItemList).Start(parameter);
         }
       }
