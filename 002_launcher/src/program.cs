@@ -10,14 +10,11 @@ namespace _launcher
         {
             // Without arguments, reading index zero would throw.
             if (args.Length > 0){
-            object _filepath = args.GetValue(0);
-            if (_filepath.GetType() == typeof(String)){
-            string __filepath = _filepath.ToString();
+            string filepath = args[0];
                 // File.Exists returns false rather than throwing for bad paths, so such input
                 // silently does nothing.
-                if (File.Exists(__filepath) == true)
-	            Process.Start(__filepath);
-			}
+                if (File.Exists(filepath) == true)
+	            Process.Start(filepath);
 			}
         }
 
