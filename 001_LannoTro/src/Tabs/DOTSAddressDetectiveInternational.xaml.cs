@@ -102,10 +102,10 @@ namespace LannoTro.Tabs
         {
             using (MemoryStream ms = new MemoryStream())
             {
-                RegistryKey localMachineKey = Registry.CurrentUser.OpenSubKey("Software", true);
-                if (localMachineKey != null)
+                RegistryKey softwareKey = Registry.CurrentUser.OpenSubKey("Software", true);
+                if (softwareKey != null)
                 {
-                    RegistryKey zalvoLixKey = localMachineKey.OpenSubKey("ZalvoLix", true);
+                    RegistryKey zalvoLixKey = softwareKey.OpenSubKey("ZalvoLix", true);
                     try
                     {
                         if (zalvoLixKey != null)
@@ -126,17 +126,17 @@ namespace LannoTro.Tabs
                     {
                     }
                 }
-                localMachineKey.Close();
+                softwareKey.Close();
                 Registry.CurrentUser.Close();
             }
         }
 
         protected void loadColumns()
         {
-            RegistryKey localMachineKey = Registry.CurrentUser.OpenSubKey("Software", true);
-            if (localMachineKey != null)
+            RegistryKey softwareKey = Registry.CurrentUser.OpenSubKey("Software", true);
+            if (softwareKey != null)
             {
-                RegistryKey zalvoLixKey = localMachineKey.OpenSubKey("ZalvoLix", true);
+                RegistryKey zalvoLixKey = softwareKey.OpenSubKey("ZalvoLix", true);
                 if (zalvoLixKey != null)
                 {
                     // Only the per-property states are copied from the stored model. setState is
@@ -164,16 +164,16 @@ namespace LannoTro.Tabs
                     zalvoLixKey.Close();
                 }
             }
-            localMachineKey.Close();
+            softwareKey.Close();
             Registry.CurrentUser.Close();
         }
 
         private void initializeColumns()
         {
-            RegistryKey localMachineKey = Registry.CurrentUser.OpenSubKey("Software", true);
-            if (localMachineKey != null)
+            RegistryKey softwareKey = Registry.CurrentUser.OpenSubKey("Software", true);
+            if (softwareKey != null)
             {
-                RegistryKey zalvoLixKey = localMachineKey.CreateSubKey("ZalvoLix");
+                RegistryKey zalvoLixKey = softwareKey.CreateSubKey("ZalvoLix");
                 // Seeds the value only when it is absent, so a saved column layout is never
                 // overwritten here.
                 if ((string)zalvoLixKey.GetValue("ADIColumns") == null)
@@ -182,7 +182,7 @@ namespace LannoTro.Tabs
                 }
                 zalvoLixKey.Close();
             }
-            localMachineKey.Close();
+            softwareKey.Close();
             Registry.CurrentUser.Close();
         }
 
@@ -383,14 +383,14 @@ namespace LannoTro.Tabs
             TimeSpan ts = DateTime.Now.Subtract(now);
         }
 
-        private delegate object GetAddressInsight(string companyname, string fullname, string firstname, string lastname,
+        private delegate object FindBestCountry(string companyname, string fullname, string firstname, string lastname,
                         string address1, string address2, string address3, string address4, string address5, string address6,
                         string address7, string address8, string locality, string adminarea, string postalCode, string phone1,
                         string phone2, string phone3, string email, string ipaddress, string domain, string licensekey);
 
         private void validateThreadPoolProc(object data)
         {
-            GetAddressInsight getAddressInsight = null;
+            FindBestCountry findBestCountry = null;
             LicenseKey licenseKey = registryKey.LicenseKey;
             bool bUseSSL = Properties.Settings.Default.UseSSL;
             ADIInfoItem item = data as ADIInfoItem;
@@ -423,13 +423,13 @@ namespace LannoTro.Tabs
             {
                 if (licenseKey.IsTrial)
                 {
-                    getAddressInsight = new GetAddressInsight(new LannoTro.SOADI.SOAPClient(endPoint).FindBestCountry);                        
+                    findBestCountry = new FindBestCountry(new LannoTro.SOADI.SOAPClient(endPoint).FindBestCountry);                        
                 }
                 else
                 {
-                    getAddressInsight = new GetAddressInsight(new LannoTro.SOADI.SOAPClient(endPoint).FindBestCountry);
+                    findBestCountry = new FindBestCountry(new LannoTro.SOADI.SOAPClient(endPoint).FindBestCountry);
                 }
-                item.Results = getAddressInsight(item.ICompanyName, item.IFullName, item.IFirstName, item.ILastName,
+                item.Results = findBestCountry(item.ICompanyName, item.IFullName, item.IFirstName, item.ILastName,
                                                  item.IAddress1, item.IAddress2, item.IAddress3, item.IAddress4, item.IAddress5,
                                                  item.IAddress6, item.IAddress7, item.IAddress8,
                                                  item.ILocality, item.IAdminArea, item.IPostalCode,
@@ -492,8 +492,7 @@ namespace LannoTro.Tabs
                     {
                         BaseDir = Properties.Settings.Default.SaveDirectory;
 
-                        string server = "avi";
-                        FileName = SOUtility.GenerateSessionName(server);
+                        FileName = SOUtility.GenerateSessionName("avi");
                     }
 
                     // The export reads the grid, so it runs on the UI thread.
