@@ -64,7 +64,7 @@ namespace LannoTro.Tabs
         /// Parameter order must match the argument order in validateThreadPoolProc, since every
         /// argument is a string and a swap would still compile.
         /// </summary>
-        private delegate object PlaceSearch(string singline, string address1, string address2, string address3, string address4, string address5, string locality, string administrativearea, string postalcode, string country, string boundaries, string maxresults, string searchtype, string extras, string licensekey);
+        private delegate object PlaceSearch(string singleline, string address1, string address2, string address3, string address4, string address5, string locality, string administrativearea, string postalcode, string country, string boundaries, string maxresults, string searchtype, string extras, string licensekey);
 
         public DOTSAddressGeocodeInternational()
         {
@@ -758,10 +758,10 @@ namespace LannoTro.Tabs
                 
                 if(bCanContinue)
                 { 
-                    ObservableCollection<IEmpty> ltr = this.pasteContent(rowData, this.Methods.Index);
-                    if(ltr != null)
+                    ObservableCollection<IEmpty> itemList = this.pasteContent(rowData, this.Methods.Index);
+                    if(itemList != null)
                     {
-                        this.UpdateItemList(ltr);
+                        this.UpdateItemList(itemList);
                         this.updateTotalCount();
                     }
                 }
@@ -918,10 +918,7 @@ namespace LannoTro.Tabs
 
         private ObservableCollection<IEmpty> pasteContent(List<String[]> rowData, Int32 method)
         {
-            ObservableCollection<IEmpty> ltr;
-            ltr = SOUtility.CreateContentFromList(rowData, this.dataGrid, this.Resources, method);
-
-            return ltr;
+            return SOUtility.CreateContentFromList(rowData, this.dataGrid, this.Resources, method);
         }
 
         #endregion Cursor key processing
@@ -1197,11 +1194,11 @@ namespace LannoTro.Tabs
                     String[] rowData = csvData.Split(new string[] { "\r" }, StringSplitOptions.None);
                     if (rowData != null && rowData.Length != 0)
                     {
-                        ObservableCollection<IEmpty> ltr = SOUtility.CreateContentFromList(rowData, this.dataGrid, this.Resources, this.Methods.Index);
+                        ObservableCollection<IEmpty> itemList = SOUtility.CreateContentFromList(rowData, this.dataGrid, this.Resources, this.Methods.Index);
 
-                        Int32 nResult = ltr.Count;
+                        Int32 nResult = itemList.Count;
 
-                        this.setDataContext(ltr);
+                        this.setDataContext(itemList);
                     }
                 }
 
