@@ -190,7 +190,7 @@ namespace LannoTro.DOTSRegistry
             public const string PAColumns = "PAColumns";
             public const string PEColumns = "PEColumns";
             public const string PE2Columns = "PE2Columns";
-            public const string ADICoumns = "ADIColumns";
+            public const string ADIColumns = "ADIColumns";
             public const string PVIColumns = "PVIColumns";
         }
     }
