@@ -133,10 +133,10 @@ namespace LannoTro
             DateTime edate = DateTime.Parse(endDate.Text);
             int diff = edate.Subtract(sdate).Days;
 
-            int exceeded = (Math.Abs(7 - diff) + 2);
+            int paddingDays = (Math.Abs(7 - diff) + 2);
 
-            dateTimeAxis.Minimum = (diff > 7 ? sdate.AddDays(-(2)) : sdate.AddDays(-(exceeded)));
-            dateTimeAxis.Maximum = (diff > 7 ? edate.AddDays(1) : edate.AddDays(exceeded));
+            dateTimeAxis.Minimum = (diff > 7 ? sdate.AddDays(-(2)) : sdate.AddDays(-(paddingDays)));
+            dateTimeAxis.Maximum = (diff > 7 ? edate.AddDays(1) : edate.AddDays(paddingDays));
             dateTimeAxis.IntervalType = (diff > 7 ? System.Windows.Controls.DataVisualization.Charting.DateTimeIntervalType.Auto : System.Windows.Controls.DataVisualization.Charting.DateTimeIntervalType.Days);
 
             // The Y interval uses integer division and the top gets 10% headroom. For example, a
@@ -154,8 +154,8 @@ namespace LannoTro
                 return;
             }
 
-            DateTime endate;
-            if (e.AddedItems.Count == 0 || !DateTime.TryParse(endDate.Text, out endate))
+            DateTime enddate;
+            if (e.AddedItems.Count == 0 || !DateTime.TryParse(endDate.Text, out enddate))
             {
                 return;
             }
@@ -163,7 +163,7 @@ namespace LannoTro
             
             // Keeps start strictly before end: a start on or after the end pushes the end to the
             // next day.
-            if (newdate >= endate)
+            if (newdate >= enddate)
             {
                 this.Updating = true;
                 endDate.Text = newdate.AddDays(1).ToShortDateString();
