@@ -194,15 +194,15 @@ namespace LannoTro
             this.ProgressBarValue = percentage;
         }
 
-        public void UpdateTimeRemaining(int timeRemaining)
+        public void UpdateTimeRemaining(int recordsLeft)
         {
-            string timetocomplete = SOUtility.GetTimeToComplete(timeRemaining);
+            string timetocomplete = SOUtility.GetTimeToComplete(recordsLeft);
             timeLeft.Text = string.Format("Time remaining: {0} ...", timetocomplete);
         }
 
-        public void UpdateTimeRemaining(int timeRemaining, double msPerTrans)
+        public void UpdateTimeRemaining(int recordsLeft, double msPerTrans)
         {
-            string timetocomplete = SOUtility.GetTimeToComplete(timeRemaining, msPerTrans);
+            string timetocomplete = SOUtility.GetTimeToComplete(recordsLeft, msPerTrans);
             timeLeft.Text = string.Format("Time remaining: {0} ...", timetocomplete);
         }
 
