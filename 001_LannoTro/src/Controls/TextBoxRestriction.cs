@@ -18,7 +18,7 @@ namespace LannoTro.Controls
                 delegate(DependencyObject obj, DependencyPropertyChangedEventArgs e)
                 {
                     var box = (TextBox) obj;
-                    box.TextChanged += delegate(object obj2, TextChangedEventArgs changeEvent)
+                    box.TextChanged += delegate(object sender, TextChangedEventArgs changeEvent)
                     {
                         var result = box.Text;
                         var unrestrictedText = GetUnrestrictedText(box);
