@@ -30,7 +30,6 @@ namespace LannoTro.DOTSRegistry
                     
                 if (error != null)
                 {
-                    error.GetType();
                     // Error may be a single object or an array of them; for an array, only the
                     // first element's Desc is used. An empty array goes to the else branch and is
                     // read as a single object.
