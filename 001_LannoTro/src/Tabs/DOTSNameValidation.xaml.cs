@@ -724,9 +724,9 @@ namespace LannoTro.Tabs
           // 5 is removed first, then 2, and renumbering starts at 2.
           deleteList.Sort();
           deleteList.Reverse();
-          foreach (var key in deleteList)
+          foreach (var i in deleteList)
           {
-            context.ItemList.RemoveAt(key);
+            context.ItemList.RemoveAt(i);
           }
 
           if (deleteList.Count > 0)
