@@ -129,22 +129,22 @@ namespace LannoTro.Tabs
                 RegistryKey subKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Software", true);
                 if (subKey != null)
                 {
-                    RegistryKey createSO = subKey.OpenSubKey("ZalvoLix", true);
+                    RegistryKey zalvoLixKey = subKey.OpenSubKey("ZalvoLix", true);
                     try
                     {
                         // The layout is written only when the subkey already exists;
                         // initializeColumns creates it at construction.
-                        if (createSO != null)
+                        if (zalvoLixKey != null)
                         {
                             using (StringWriter sw = new StringWriter())
                             {
-                                XmlSerializer xsx = new XmlSerializer(typeof(AINDataModel));
-                                xsx.Serialize(sw, DataContext as AINDataModel);
-                                createSO.SetValue("AINColumns", sw.ToString());
+                                XmlSerializer serializer = new XmlSerializer(typeof(AINDataModel));
+                                serializer.Serialize(sw, DataContext as AINDataModel);
+                                zalvoLixKey.SetValue("AINColumns", sw.ToString());
 
                             }
                         }
-                        createSO.Close();
+                        zalvoLixKey.Close();
                     }
                     catch (Exception)
                     {
@@ -161,33 +161,33 @@ namespace LannoTro.Tabs
             RegistryKey subKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Software", true);
             if (subKey != null)
             {
-                RegistryKey checkSO = subKey.OpenSubKey("ZalvoLix", true);
-                if (checkSO != null)
+                RegistryKey zalvoLixKey = subKey.OpenSubKey("ZalvoLix", true);
+                if (zalvoLixKey != null)
                 {
-                    XmlSerializer ddd = new XmlSerializer(DataContext.GetType());
+                    XmlSerializer serializer = new XmlSerializer(DataContext.GetType());
                     // The resolver is cleared so the stored XML cannot pull in external resources.
                     // On first run the value is the plain placeholder written by
                     // initializeColumns. Deserialization then throws, and the constructor's catch
                     // keeps the default columns.
-                    XmlTextReader jjj = new XmlTextReader(new StringReader((string)checkSO.GetValue("AINColumns"))) { XmlResolver = null };
-                    jjj.Read();
-                    var thirdDataModel = (AINDataModel)ddd.Deserialize(jjj);
+                    XmlTextReader reader = new XmlTextReader(new StringReader((string)zalvoLixKey.GetValue("AINColumns"))) { XmlResolver = null };
+                    reader.Read();
+                    var savedModel = (AINDataModel)serializer.Deserialize(reader);
 
                     // iterate through all objects boolean values (that represent the columns in the grid)
                     // Set the appropriate viewmodel boolean value for the particular column to true or false appropriately.
 
-                    foreach (var a in typeof(AINDataModel).GetProperties())
+                    foreach (var property in typeof(AINDataModel).GetProperties())
                     {
-                        var aa = thirdDataModel.getState(a.Name);
+                        var state = savedModel.getState(property.Name);
 
-                        if (aa != ((AINDataModel)DataContext).getState(a.Name))
+                        if (state != ((AINDataModel)DataContext).getState(property.Name))
                         {
-                            (DataContext as AINDataModel).setState(a.Name, aa);
+                            (DataContext as AINDataModel).setState(property.Name, state);
                         }
 
                     }
 
-                    checkSO.Close();
+                    zalvoLixKey.Close();
                 }
             }
             subKey.Close();
@@ -200,16 +200,16 @@ namespace LannoTro.Tabs
             RegistryKey subKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Software", true);
             if (subKey != null)
             {
-                RegistryKey createSO = subKey.CreateSubKey("ZalvoLix");
+                RegistryKey zalvoLixKey = subKey.CreateSubKey("ZalvoLix");
 
                 // The placeholder is written only when the value is absent, so a saved layout is
                 // never overwritten here.
-                if (createSO.GetValue("AINColumns") == null)
+                if (zalvoLixKey.GetValue("AINColumns") == null)
                 {
-                    createSO.SetValue("AINColumns", "AINColumns");
+                    zalvoLixKey.SetValue("AINColumns", "AINColumns");
                 }
 
-                createSO.Close();
+                zalvoLixKey.Close();
             }
             subKey.Close();
 
