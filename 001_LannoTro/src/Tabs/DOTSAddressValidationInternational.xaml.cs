@@ -915,8 +915,7 @@ namespace LannoTro.Tabs
 
         private ObservableCollection<IEmpty> pasteContent(List<string[]> rowData, int method)
         {
-            ObservableCollection<IEmpty> collection = SOUtility.CreateContentFromList(rowData, dataGrid, this.Resources, method);
-            return collection;
+            return SOUtility.CreateContentFromList(rowData, dataGrid, this.Resources, method);
         }
 
         private void DataGrid_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs e)
