@@ -61,7 +61,8 @@ namespace LannoTro.Tabs
         #region Public Properties
 
         /// <summary>
-        /// Set on the worker thread and read by UI command handlers to block editing during a run.
+        /// Set when a run starts, cleared on the worker thread when it ends, and read by UI command
+        /// handlers to block editing during a run.
         /// </summary>
         public bool IsValidating { get; set; }
 
