@@ -61,7 +61,8 @@ namespace LannoTro.Tabs
         #region Public Properties
 
         /// <summary>
-        /// Set on the worker thread and read by UI command handlers to block editing during a run.
+        /// Set when a run starts, cleared on the worker thread when it ends, and read by UI command
+        /// handlers to block editing during a run.
         /// </summary>
         public bool IsValidating { get; set; }
 
@@ -915,8 +916,7 @@ namespace LannoTro.Tabs
 
         private ObservableCollection<IEmpty> pasteContent(List<string[]> rowData, int method)
         {
-            ObservableCollection<IEmpty> collection = SOUtility.CreateContentFromList(rowData, dataGrid, this.Resources, method);
-            return collection;
+            return SOUtility.CreateContentFromList(rowData, dataGrid, this.Resources, method);
         }
 
         private void DataGrid_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs e)
